@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public class jeu_3_light_2 : MonoBehaviour {
+
+	public Material[] material;
+	Renderer rend;
+
+	// Use this for initialization
+	void Start ()
+	{
+		rend = GetComponent<Renderer>();
+		rend.enabled = true;
+		rend.sharedMaterial = material[0];
+	}
+	void redLight()
+	{
+		rend.sharedMaterial = material[0];
+	}
+	void Update ()
+	{		
+		if (jeu_3_button_1.lien_jeu_3 == 1)
+		{
+			rend.sharedMaterial = material[1];
+			Invoke ("redLight", 3.1f);
+		}
+		if (jeu_3_button_2.lien_jeu_3 == 2)
+		{
+			rend.sharedMaterial = material[1];
+			Invoke ("redLight", 3.1f);
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class jeu_4_button_2 : MonoBehaviour {
+	public static int lien_jeu_4;
+	// Use this for initialization
+	void Start () {
+		;
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		;
+	}
+	void OnCollisionEnter(Collision collisionInfo)
+	{
+		lien_jeu_4 = 2;
+	}
+}

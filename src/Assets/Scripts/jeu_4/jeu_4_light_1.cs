@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class jeu_4_light_1 : MonoBehaviour {
+
+	public Material[] material;
+	Renderer rend;
+
+	// Use this for initialization
+	void Start ()
+	{
+		rend = GetComponent<Renderer>();
+		rend.enabled = true;
+		rend.sharedMaterial = material[0];
+	}
+	void redLight ()
+	{
+		rend.sharedMaterial = material[0];
+	}
+	void Update ()
+	{		
+		if (jeu_4_button_1.lien_jeu_4 == 1)
+		{
+			rend.sharedMaterial = material[1];
+			Invoke ("redLight", 3.1f);
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class jeu_8_button_1 : MonoBehaviour {
+	public static int lien_jeu_8;
+	// Use this for initialization
+	void Start () {
+		;
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		;
+	}
+	void OnCollisionEnter(Collision collisionInfo)
+	{
+		lien_jeu_8 = 1;
+	}
+}

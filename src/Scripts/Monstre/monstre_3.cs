@@ -1,0 +1,59 @@
+using UnityEngine;
+
+public class monstre_3 : MonoBehaviour {
+
+	
+	public static int monstre_light_3;
+
+	
+	
+	// Use this for initialization
+	void Start ()
+	{
+		
+	}
+	
+	void move_monstre_3()
+	{
+		
+		GetComponent<Animation>().Play("monstre_3");
+		
+	}
+	
+	
+	void spown_monstre_3()
+	{
+		
+		GetComponent<Animation>().Play("monstre_spown_3");
+		monstre_light_3 = 0;
+		Invoke ("move_monstre_3",1.5f);
+		
+	}
+	// Update is called once per frame
+	void Update ()
+	{
+		
+	}
+	
+	
+	void OnCollisionEnter( Collision col)
+	{
+		
+		if (col.gameObject.name == "shoot_collider_1(Clone)")
+		{
+			
+			GetComponent<Animation>().Play("tombe");
+			monstre_light_3 = 1;
+			Invoke ("spown_monstre_3",7f);
+		}
+		
+		if(col.gameObject.name == "collision_player")
+		{
+			
+			count_down_2.minute = -1;
+			
+		}
+		
+	}
+
+}

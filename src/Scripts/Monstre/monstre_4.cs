@@ -1,0 +1,58 @@
+using UnityEngine;
+
+public class monstre_4 : MonoBehaviour {
+
+	public static int monstre_light_4;
+	
+	
+	
+	// Use this for initialization
+	void Start ()
+	{
+		
+	}
+	
+	void move_monstre_4()
+	{
+		
+		GetComponent<Animation>().Play("monstre_4");
+		
+	}
+	
+	
+	void spown_monstre_4()
+	{
+		
+		GetComponent<Animation>().Play("monstre_spown_4");
+		monstre_light_4 = 0;
+		Invoke ("move_monstre_4",1.5f);
+		
+	}
+	// Update is called once per frame
+	void Update ()
+	{
+		
+	}
+	
+	
+	void OnCollisionEnter( Collision col)
+	{
+		
+		if (col.gameObject.name == "shoot_collider_1(Clone)")
+		{
+			
+			GetComponent<Animation>().Play("tombe");
+			monstre_light_4 = 1;
+			Invoke ("spown_monstre_4",7f);
+		}
+		
+		if(col.gameObject.name == "collision_player")
+		{
+
+			count_down_2.minute = -1;
+
+		}
+
+	}
+	
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class spowner_4 : MonoBehaviour
+{
+
+
+	public Rigidbody cristal;
+	public Transform spowner;
+	
+	void Start () {
+	
+	}
+
+	void Update ()
+	{
+
+		if(collision_cristal.randomNumber == 4)
+		{
+			if(collision_cristal.cristalCheck == 4)
+			{
+				
+				collision_cristal.randomNumber = Random.Range (1,10);
+				
+			}
+
+			else
+			{
+			
+			Rigidbody instantiate = (Rigidbody)Instantiate(cristal, spowner.position, spowner.rotation);//crée le cristal//
+			
+			collision_cristal.randomNumber = 0;
+
+			collision_cristal.cristalCheck = 4;
+
+			}
+		}
+	}
+}
