@@ -10,12 +10,14 @@ using UnityEngine.UI;
 
 public static class Program
 {
+	// The scripts of src/Scripts/UI_menu but the splash's: the menu's objects.
 	static readonly string[] menu = { "clic_to_continue", "disable_clic_to_continue", "disable_texte_clic", "disable_title",
 		"disable_title_bg", "enable_HTP", "enable_HTP_2", "enable_all_button_mode", "enable_all_button_mode_texte",
 		"enable_cadre_explication", "enable_credit", "enable_credit_2_1", "enable_credit_2_2", "enable_game_title",
 		"enable_main_menu", "enable_main_menu_text", "enable_mode_title", "enable_play", "enable_play_text",
 		"fade_out_in", "load_level", "play" };
-	static readonly string[] onPlayer = { "load_main_menu", "MouseLook", "teleport_player" };
+	// The splash's script and the player's, which have no object of their own in the menu or the level.
+	static readonly string[] elsewhere = { "load_main_menu", "MouseLook", "teleport_player" };
 	static Dictionary<string, Rigidbody> prefabs;
 	static GameObject player;
 	static int places;
@@ -35,27 +37,25 @@ public static class Program
 	{
 		if (w.Length == 0)
 			return;
-		if (w[0] == "wait" && w.Length == 2)
+		if (w.Length == 2 && w[0] == "wait")
 		{
 			for (int i = (int)Math.Round(float.Parse(w[1]) / 0.02); i > 0 && !Engine.quit; i--)
 				Engine.Frame();
 			return;
 		}
-		var one = w.Length > 1 ? Engine.scene.Find(g => g.name == w[1]) : null;
-		var other = w.Length > 2 ? Engine.scene.Find(g => g.name == w[2]) : null;
-		var script = w[0] == "click" && w.Length > 2 ? one?.components.Find(c => c.GetType().GetMethod(w[2]) != null) : null;
-		if (script != null)
+		if (w.Length >= 3 && w[0] == "click"
+			&& Find(w[1])?.components.Find(c => c.GetType().GetMethod(w[2])?.GetParameters().Length == w.Length - 3) is Component script)
 			script.GetType().GetMethod(w[2]).Invoke(script, w.Length > 3 ? new object[] { int.Parse(w[3]) } : null);
-		else if (w[0] == "key" && w.Length == 2 && Enum.TryParse(w[1], out KeyCode key))
+		else if (w.Length == 2 && w[0] == "key" && Enum.TryParse(w[1], out KeyCode key))
 			Input.keys.Add(key);
-		else if (w[0] == "button" && w.Length == 2)
+		else if (w.Length == 2 && w[0] == "button")
 			Input.buttons.Add(w[1]);
-		else if (w[0] == "mouse" && w.Length == 3)
+		else if (w.Length == 3 && w[0] == "mouse")
 		{
 			Input.axes["Mouse X"] = float.Parse(w[1]);
 			Input.axes["Mouse Y"] = float.Parse(w[2]);
 		}
-		else if (w[0] == "hit" && one && other)
+		else if (w.Length == 3 && w[0] == "hit" && Find(w[1]) is GameObject one && Find(w[2]) is GameObject other)
 			Engine.Collide(one, other);
 		else
 		{
@@ -64,6 +64,8 @@ public static class Program
 		}
 		Engine.Frame();
 	}
+
+	static GameObject Find(string name) => Engine.scene.Find(g => g.name == name);
 
 	static void Build(string scene)
 	{
@@ -83,7 +85,7 @@ public static class Program
 			Fill(player.AddComponent<teleport_player>());
 		}
 		foreach (var type in typeof(MouseLook).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(MonoBehaviour))).OrderBy(t => t.Name, StringComparer.Ordinal))
-			if (menu.Contains(type.Name) == inMenu && !onPlayer.Contains(type.Name))
+			if (menu.Contains(type.Name) == inMenu && !elsewhere.Contains(type.Name))
 				Fill(Make(type));
 	}
 

@@ -72,7 +72,7 @@ public class JobTests
 	public void TheClockRunsOutAfterFourMinutes()
 	{
 		var output = Play(Level + "wait 243");
-		output.Sees("minute_script text 03", "minute_script text 02", "minute_script text 01", "count_down_2 text 30",
+		output.Sees("minute_script text 03", "minute_script text 02", "minute_script text 01", "minute_script text 00", "count_down_2 text 30",
 			"seconde_zero plays show_zero_zero", "count_down_2 plays hide_second", "timer_board plays timer_board",
 			"timer_board plays hide_timer_board", "collision_cristal plays hide_box_collider", "cursor visible");
 		Assert.InRange(output.At("time_over plays time_over"), 246, 248);
