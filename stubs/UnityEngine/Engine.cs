@@ -85,7 +85,7 @@ namespace UnityEngine
 					Call(m, "OnCollisionEnter", new Collision { gameObject = other });
 		}
 
-		public static void Log(string name, string what)
+		internal static void Log(string name, string what)
 		{
 			output.WriteLine((frame * 0.02).ToString("0.00", CultureInfo.InvariantCulture) + (name == null ? "" : " " + name) + " " + what);
 		}

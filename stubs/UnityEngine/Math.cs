@@ -18,7 +18,7 @@ namespace UnityEngine
 
 		public override string ToString() => "(" + Plain(x) + ", " + Plain(y) + ", " + Plain(z) + ")";
 
-		public static string Plain(float f) => (System.Math.Round(f, 2) + 0.0).ToString("0.##", CultureInfo.InvariantCulture);
+		internal static string Plain(float f) => (System.Math.Round(f, 2) + 0.0).ToString("0.##", CultureInfo.InvariantCulture);
 	}
 
 	// Holds its Euler angles, turned in Unity's order: z, then x, then y.
