@@ -78,6 +78,8 @@ public class JobTests
 		Assert.InRange(output.At("time_over plays time_over"), 246, 248);
 		Assert.Equal(3, output.At("time_over plays time_over_2") - output.At("time_over plays time_over"), 0.03);
 		Assert.Equal(2, output.Count("apparition_score plays score_tableau"));
+		Assert.Equal(1, output.Count("time_over plays time_over"));
+		Assert.Equal(1, output.Count("timer_board plays timer_board"));
 	}
 
 	[Fact]

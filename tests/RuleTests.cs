@@ -1,3 +1,5 @@
+using System.IO;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using Xunit;
 using static Game;
@@ -5,6 +7,18 @@ using static Game;
 // The rules that the jobs rest on.
 public class RuleTests
 {
+	// Unity binds a script to an object only through a file that bears the script's name.
+	[Fact]
+	public void EachScriptLiesInAFileOfItsName()
+	{
+		var src = Path.Combine(Path.GetDirectoryName(Source()), "..", "src");
+		foreach (var type in typeof(MouseLook).Assembly.GetTypes())
+			if (type.IsSubclassOf(typeof(MonoBehaviour)))
+				Assert.True(Directory.GetFiles(src, type.Name + ".cs", SearchOption.AllDirectories).Length > 0, "no file: " + type.Name);
+	}
+
+	static string Source([CallerFilePath] string path = "") => path;
+
 	[Fact]
 	public void AShotWaitsForTheCooldownIsNotMadeInPauseAndCountsOnlyBeforeTimeUp()
 	{

@@ -23,9 +23,10 @@ namespace UnityEngine
 	{
 		public void Play(string animation)
 		{
-			if (!Engine.played.TryGetValue((this, animation), out int frame) || frame < Engine.frame - 1)
+			// A clip played in the frame before goes on; playing another clip stops it.
+			if (!Engine.played.TryGetValue(this, out var last) || last.clip != animation || last.frame < Engine.frame - 1)
 				Engine.Log(name, "plays " + animation);
-			Engine.played[(this, animation)] = Engine.frame;
+			Engine.played[this] = (animation, Engine.frame);
 		}
 	}
 

@@ -19,7 +19,7 @@ namespace UnityEngine
 		internal static string sceneToLoad;
 		internal static List<(double due, MonoBehaviour behaviour, string method)> invokes = new();
 		internal static List<(double due, GameObject gameObject)> destroys = new();
-		internal static Dictionary<(Animation, string), int> played = new();
+		internal static Dictionary<Animation, (string clip, int frame)> played = new();
 		static Dictionary<(GameObject, string), string> shown = new();
 		static Dictionary<(Type, string), MethodInfo> methods = new();
 		static Action<string> build;

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public class time_over : MonoBehaviour {
 
+	int timeOverCheck;
 
 	//	Use this for initialization
 	void Start () {
@@ -16,10 +17,11 @@ public class time_over : MonoBehaviour {
 
 	void Update () {
 
-		if(minute_script.secondeZero == 1)
+		if(minute_script.secondeZero == 1 && timeOverCheck == 0)
 		{
 			GetComponent<Animation>().Play("time_over");
 			Invoke("dissparition", 3);
+			timeOverCheck = 1;
 		}
 
 	}

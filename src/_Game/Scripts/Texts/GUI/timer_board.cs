@@ -2,6 +2,7 @@ using UnityEngine;
 
 public class timer_board : MonoBehaviour {
 
+	int timerBoardCheck;
 
 
 	//	Use this for initialization
@@ -16,10 +17,11 @@ public class timer_board : MonoBehaviour {
 	//	Update is called once per frame
 	void Update () {
 
-		if(minute_script.secondeZero == 1)
+		if(minute_script.secondeZero == 1 && timerBoardCheck == 0)
 		{
 			GetComponent<Animation>().Play("timer_board");
 			Invoke("dissparition", 3);
+			timerBoardCheck = 1;
 		}
 
 	}
