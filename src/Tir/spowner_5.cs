@@ -26,7 +26,7 @@ public class spowner_5 : MonoBehaviour
 			else
 			{
 			
-			Rigidbody instantiate = (Rigidbody)Instantiate(cristal, spowner.position, spowner.rotation);//crée le cristal//
+			Instantiate(cristal, spowner.position, spowner.rotation);//crée le cristal//
 			
 			collision_cristal.randomNumber = 0;
 

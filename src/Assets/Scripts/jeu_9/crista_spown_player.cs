@@ -16,13 +16,13 @@ public class crista_spown_player : MonoBehaviour {
 		if (collision_cristal.cristalDestroy == 1)
 		{
 			collision_cristal.cristalDestroy = 0;
-			Rigidbody invocationCristal_1 = Instantiate (c_a_1, spowner_cristal_player.position, spowner_cristal_player.rotation) as Rigidbody;
-			invocationCristal_1 = Instantiate (c_a_2, spowner_cristal_player.position, spowner_cristal_player.rotation) as Rigidbody;
-			invocationCristal_1 = Instantiate (c_a_3, spowner_cristal_player.position, spowner_cristal_player.rotation) as Rigidbody;
-			invocationCristal_1 = Instantiate (c_a_4, spowner_cristal_player.position, spowner_cristal_player.rotation) as Rigidbody;
-			invocationCristal_1 = Instantiate (c_a_5, spowner_cristal_player.position, spowner_cristal_player.rotation) as Rigidbody;
-			invocationCristal_1 = Instantiate (c_a_6, spowner_cristal_player.position, spowner_cristal_player.rotation) as Rigidbody;
-			invocationCristal_1 = Instantiate (c_a_7, spowner_cristal_player.position, spowner_cristal_player.rotation) as Rigidbody;
+			Instantiate (c_a_1, spowner_cristal_player.position, spowner_cristal_player.rotation);
+			Instantiate (c_a_2, spowner_cristal_player.position, spowner_cristal_player.rotation);
+			Instantiate (c_a_3, spowner_cristal_player.position, spowner_cristal_player.rotation);
+			Instantiate (c_a_4, spowner_cristal_player.position, spowner_cristal_player.rotation);
+			Instantiate (c_a_5, spowner_cristal_player.position, spowner_cristal_player.rotation);
+			Instantiate (c_a_6, spowner_cristal_player.position, spowner_cristal_player.rotation);
+			Instantiate (c_a_7, spowner_cristal_player.position, spowner_cristal_player.rotation);
 			cristalSound.Play ();
 		}
 	}
